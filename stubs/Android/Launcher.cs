@@ -12,7 +12,7 @@ namespace Android.App
 {
     public static class Launcher
     {
-        internal static TextWriter Output = Console.Out;
+        internal static TextWriter Output;
         static Application app;
 
         public static void Main() => Run(Console.In, Console.Out);
