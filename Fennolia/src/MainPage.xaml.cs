@@ -13,10 +13,10 @@ namespace Fennolia
             // Clicked attribute there, so renaming one needs the matching XAML change.
             InitializeComponent();
 
-            Button TextIncreaseButton = new Button
+            Button topIconButton = new Button
             {
                 Text = "Top icon",
-                ContentLayout = new Button.ButtonContentLayout(Button.ButtonContentLayout.ImagePosition.Top, (double)0),
+                ContentLayout = new Button.ButtonContentLayout(Button.ButtonContentLayout.ImagePosition.Top, 0),
 
             };
         }
