@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System;
-using Xamarin.Forms.Internals;
 namespace Fennolia
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]

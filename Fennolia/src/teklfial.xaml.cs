@@ -1,17 +1,13 @@
-using System.CodeDom.Compiler;
-using System.Runtime.CompilerServices;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Xamarin.Forms.Internals;
-using Xamarin.Forms.Xaml.Diagnostics;
 
 namespace Fennolia
 {
 	/// <summary>
 	/// Class teklfial.
 	/// </summary>
-	[global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
-	public  partial class teklfial : global::Xamarin.Forms.ContentPage
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+	public partial class teklfial : ContentPage
 	{
 		/// <summary>
 		/// Initializes a new instance of the <see cref="teklfial"/> class.
